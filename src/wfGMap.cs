@@ -422,8 +422,7 @@ namespace gmap_for_winform
             // text set by the parser.
             if (isSuccess)
             {
-                // The order in which cdma.lat and cdma.lon are read differs between the two maps.
-                // Keep both branches in step with what each page script expects.
+                // Both maps take the latitude first, as the GSM lookup passes it.
                 if (!useBaiduMap)
                 {
                     lat = System.Convert.ToSingle(cdma.lat);
@@ -431,8 +430,8 @@ namespace gmap_for_winform
                 }
                 else
                 {
-                    lat = System.Convert.ToSingle(cdma.lon);
-                    lng = System.Convert.ToSingle(cdma.lat);
+                    lat = System.Convert.ToSingle(cdma.lat);
+                    lng = System.Convert.ToSingle(cdma.lon);
                 }
 
 
