@@ -54,22 +54,26 @@ public class WindowJobsTests
         using (wfGMap form = Window.Open())
         {
             string shown = null;
-            EventHandler answer = null;
-            answer = (sender, e) =>
+            int clicks = 0;
+            EventHandler answer = (sender, e) =>
             {
                 AboutForm about = Application.OpenForms.OfType<AboutForm>().FirstOrDefault(f => f.Visible);
-                if (about != null)
+                if (about != null && clicks++ == 0)
                 {
-                    Application.Idle -= answer;
                     shown = Window.Get<Label>(about, "labelName").Text;
                     Window.Get<Button>(about, "buttonOK").PerformClick();
                 }
+                else if (about != null)
+                {
+                    about.Close(); // its button did not close it
+                }
             };
             Application.Idle += answer;
-            // The box is modal: this returns once its button has closed it.
+            // The box is modal: this returns once it is closed.
             Window.Get<ToolStripMenuItem>(form, "aboutToolStripMenuItem").PerformClick();
+            Application.Idle -= answer;
+            Assert.Equal(1, clicks);
             Assert.Equal(form.Text, shown);
-            Assert.DoesNotContain(Application.OpenForms.OfType<AboutForm>(), f => f.Visible);
         }
     }
 
@@ -77,9 +81,14 @@ public class WindowJobsTests
     public void ExitEndsTheProgram()
     {
         wfGMap form = new wfGMap();
+        CloseReason reason = CloseReason.None;
+        form.FormClosing += (sender, e) => reason = e.CloseReason;
         form.Shown += (sender, e) => Window.Get<ToolStripMenuItem>(form, "更换皮肤ToolStripMenuItem").PerformClick();
-        // Returns only when the exit has ended the program's message loop.
-        Application.Run(form);
-        Assert.False(form.Visible);
+        using (Timer timeout = new Timer { Interval = 10000, Enabled = true })
+        {
+            timeout.Tick += (sender, e) => form.Close(); // only when the exit did not end it
+            Application.Run(form);
+        }
+        Assert.Equal(CloseReason.ApplicationExitCall, reason);
     }
 }
