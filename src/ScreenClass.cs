@@ -49,9 +49,9 @@ namespace gmap_for_winform
         private static extern int ChangeDisplaySettings(ref DEVMODE devMode, int flags);
 
         /// <summary>
-        /// 把当前显示模式改为给定的宽和高，返回ChangeDisplaySettings的结果(0为成功)
+        /// 把当前显示模式改为给定的宽和高
         /// </summary>
-        public int ChangeRes(string width, string height)
+        public void ChangeRes(string width, string height)
         {
             DEVMODE dm = new DEVMODE();
             dm.dmSize = (short)Marshal.SizeOf(typeof(DEVMODE));
@@ -59,7 +59,7 @@ namespace gmap_for_winform
             dm.dmPelsWidth = int.Parse(width);
             dm.dmPelsHeight = int.Parse(height);
             dm.dmFields = DM_PELSWIDTH | DM_PELSHEIGHT;
-            return ChangeDisplaySettings(ref dm, CDS_UPDATEREGISTRY);
+            ChangeDisplaySettings(ref dm, CDS_UPDATEREGISTRY);
         }
     }
 }
