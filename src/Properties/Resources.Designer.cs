@@ -31,21 +31,6 @@ namespace gmap_for_winform.Properties
         }
 
         /// <summary>
-        /// 使用此强类型资源类，为所有资源查找重写当前线程的 CurrentUICulture 属性。
-        /// </summary>
-        internal static global::System.Globalization.CultureInfo Culture
-        {
-            get
-            {
-                return resourceCulture;
-            }
-            set
-            {
-                resourceCulture = value;
-            }
-        }
-
-        /// <summary>
         /// 查找 System.Drawing.Bitmap 类型的本地化资源。
         /// </summary>
         internal static System.Drawing.Bitmap _9
