@@ -160,14 +160,24 @@ namespace gmap_for_winform
             }
             
             HttpUtils hu = new HttpUtils();
-            String retInfo = hu.PostRequest(url, paramKeys, paramValues);
-            //调用解析方法
-            bool isSuccess = parseOffSetAnnotationXML(retInfo);
+            bool isSuccess;
+            try
+            {
+                String retInfo = hu.PostRequest(url, paramKeys, paramValues);
+                //调用解析方法
+                isSuccess = parseOffSetAnnotationXML(retInfo);
+            }
+            catch (System.Exception ee) when (ee is System.Net.WebException || ee is XmlException)
+            {
+                // 网络故障或应答不是XML：显示原因，不再继续
+                textBoxMsg.Text = "查询失败：" + ee.Message;
+                return;
+            }
             if (isSuccess)
             {
                 //接口返回经纬度
-                double lat = System.Convert.ToSingle(annotation.lat);
-                double lon = System.Convert.ToSingle(annotation.lon);
+                double lat = System.Convert.ToDouble(annotation.lat);
+                double lon = System.Convert.ToDouble(annotation.lon);
 
                 arg[0] = lat;//纬度
                 arg[1] = lon;//经度
@@ -272,9 +282,19 @@ namespace gmap_for_winform
                 paramValues[4] = "10";
             }
             HttpUtils hu = new HttpUtils();
-            String retInfo = hu.PostRequest("http://apis.juhe.cn/cell/get", paramKeys, paramValues);
-            //调用解析方法
-            bool isSuccess = parseGSMCellXML(retInfo);
+            bool isSuccess;
+            try
+            {
+                String retInfo = hu.PostRequest("http://apis.juhe.cn/cell/get", paramKeys, paramValues);
+                //调用解析方法
+                isSuccess = parseGSMCellXML(retInfo);
+            }
+            catch (System.Exception ee) when (ee is System.Net.WebException || ee is XmlException)
+            {
+                // 网络故障或应答不是XML：显示原因，不再继续
+                textBoxMsg.Text = "查询失败：" + ee.Message;
+                return;
+            }
             if (isSuccess)
             {
                 //接口返回经纬度
@@ -283,8 +303,8 @@ namespace gmap_for_winform
                 // several cells the last one is what remains on screen.
                 foreach (GSMCell cellobj in listGSMCell)
                 {
-                    lat = System.Convert.ToSingle(cellobj.O_LAT);
-                    lng = System.Convert.ToSingle(cellobj.O_LNG);
+                    lat = System.Convert.ToDouble(cellobj.O_LAT);
+                    lng = System.Convert.ToDouble(cellobj.O_LNG);
                     arg[0] = lat;//纬度
                     arg[1] = lng;//经度
                     arg[2] = cellobj.PRECISION;
@@ -354,11 +374,11 @@ namespace gmap_for_winform
                 foreach (XmlNode childNode in childNodes)
                 {
                     Console.WriteLine(childNode.InnerText);
-                    if (childNode.Name.Equals("MCC"))
+                    if (childNode.Name.Equals("LAC"))
                     {
                         cellobj.LAC = childNode.InnerText;
                     }
-                    else if (childNode.Name.Equals("MNC"))
+                    else if (childNode.Name.Equals("CELL"))
                     {
                         cellobj.CELL = childNode.InnerText;
                     }
@@ -413,11 +433,21 @@ namespace gmap_for_winform
             paramValues[3] = "YOUR_CDMA_API_KEY";
             paramValues[4] = "xml";
             HttpUtils hu = new HttpUtils();
-            String retInfo = hu.PostRequest("http://apis.juhe.cn/cdma/", paramKeys, paramValues);
             //接口返回经纬度
             double lat = 0, lng = 0;
-            //调用解析方法
-            bool isSuccess = parseCDMAXML(retInfo);
+            bool isSuccess;
+            try
+            {
+                String retInfo = hu.PostRequest("http://apis.juhe.cn/cdma/", paramKeys, paramValues);
+                //调用解析方法
+                isSuccess = parseCDMAXML(retInfo);
+            }
+            catch (System.Exception ee) when (ee is System.Net.WebException || ee is XmlException)
+            {
+                // 网络故障或应答不是XML：显示原因，不再继续
+                textBoxMsg.Text = "查询失败：" + ee.Message;
+                return;
+            }
             // On failure the map and the message box are left as they were, apart from the error
             // text set by the parser.
             if (isSuccess)
@@ -425,13 +455,13 @@ namespace gmap_for_winform
                 // Both maps take the latitude first, as the GSM lookup passes it.
                 if (!useBaiduMap)
                 {
-                    lat = System.Convert.ToSingle(cdma.lat);
-                    lng = System.Convert.ToSingle(cdma.lon);
+                    lat = System.Convert.ToDouble(cdma.lat);
+                    lng = System.Convert.ToDouble(cdma.lon);
                 }
                 else
                 {
-                    lat = System.Convert.ToSingle(cdma.lat);
-                    lng = System.Convert.ToSingle(cdma.lon);
+                    lat = System.Convert.ToDouble(cdma.lat);
+                    lng = System.Convert.ToDouble(cdma.lon);
                 }
 
 

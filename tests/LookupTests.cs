@@ -1,3 +1,5 @@
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using gmap_for_winform;
@@ -111,6 +113,35 @@ public class LookupTests
             // A failed GSM reply has no result/data to read.
             Assert.False(Parse(form, "parseGSMCellXML", "<root><resultcode>1</resultcode><reason>错误的请求KEY</reason></root>"));
             Assert.Equal("错误的请求KEY", message.Text);
+        }
+    }
+
+    [Fact]
+    public void EachLookupShowsWhyTheServiceCannotBeReached()
+    {
+        // A port that was just free: nothing answers there.
+        TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
+        closed.Start();
+        int port = ((IPEndPoint)closed.LocalEndpoint).Port;
+        closed.Stop();
+        IWebProxy proxy = WebRequest.DefaultWebProxy;
+        WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", port);
+        try
+        {
+            using (wfGMap form = Window.Open())
+            {
+                TextBox message = Window.Get<TextBox>(form, "textBoxMsg");
+                foreach (string button in new[] { "button3", "GSMSearch", "CDMASearch" })
+                {
+                    message.Text = "";
+                    Window.Click(form, button);
+                    Assert.StartsWith("查询失败：", message.Text);
+                }
+            }
+        }
+        finally
+        {
+            WebRequest.DefaultWebProxy = proxy;
         }
     }
 

@@ -99,8 +99,8 @@ def gsm_cell(form):
             lng, lat = float(row["lng"]), float(row["lat"])
             o_lng, o_lat = gcj02(lng, lat)
             item = "".join("<%s>%s</%s>" % (k, escape(str(v)), k) for k, v in (
-                ("MCC", row["mcc"]), ("MNC", row["mnc"]), ("LNG", lng), ("LAT", lat), ("O_LNG", repr(o_lng)),
-                ("O_LAT", repr(o_lat)), ("PRECISION", row["precision"]), ("ADDRESS", row["address"])))
+                ("MCC", row["mcc"]), ("MNC", row["mnc"]), ("LAC", lac), ("CELL", cell), ("LNG", lng), ("LAT", lat),
+                ("O_LNG", repr(o_lng)), ("O_LAT", repr(o_lat)), ("PRECISION", row["precision"]), ("ADDRESS", row["address"])))
             return xml(200, "reason", "Return Successd!", "<result><data><item>%s</item></data></result>" % item)
     return xml(202, "reason", "查询不到该基站信息(LAC %d, CELL %d)" % (lac, cell))
 
