@@ -176,8 +176,8 @@ namespace gmap_for_winform
             if (isSuccess)
             {
                 //接口返回经纬度
-                double lat = System.Convert.ToDouble(annotation.lat);
-                double lon = System.Convert.ToDouble(annotation.lon);
+                double lat = annotation.lat;
+                double lon = annotation.lon;
 
                 arg[0] = lat;//纬度
                 arg[1] = lon;//经度
@@ -455,13 +455,13 @@ namespace gmap_for_winform
                 // Both maps take the latitude first, as the GSM lookup passes it.
                 if (!useBaiduMap)
                 {
-                    lat = System.Convert.ToDouble(cdma.lat);
-                    lng = System.Convert.ToDouble(cdma.lon);
+                    lat = cdma.lat;
+                    lng = cdma.lon;
                 }
                 else
                 {
-                    lat = System.Convert.ToDouble(cdma.lat);
-                    lng = System.Convert.ToDouble(cdma.lon);
+                    lat = cdma.lat;
+                    lng = cdma.lon;
                 }
 
 
