@@ -58,7 +58,7 @@ namespace gmap_for_winform
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.ScreenMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.更换皮肤ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.calmnessToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.deepCyanToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.diamondBlueToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -426,7 +426,7 @@ namespace gmap_for_winform
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.ScreenMenu,
             this.aboutToolStripMenuItem,
-            this.更换皮肤ToolStripMenuItem});
+            this.exitToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Padding = new System.Windows.Forms.Padding(2, 2, 0, 2);
@@ -448,9 +448,9 @@ namespace gmap_for_winform
             this.aboutToolStripMenuItem.Text = "关于";
             this.aboutToolStripMenuItem.Click += new System.EventHandler(this.aboutToolStripMenuItem_Click);
             // 
-            // 更换皮肤ToolStripMenuItem
+            // exitToolStripMenuItem
             // 
-            this.更换皮肤ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.exitToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.calmnessToolStripMenuItem,
             this.deepCyanToolStripMenuItem,
             this.diamondBlueToolStripMenuItem,
@@ -466,10 +466,10 @@ namespace gmap_for_winform
             this.mp10ToolStripMenuItem,
             this.midsummerToolStripMenuItem,
             this.macOSToolStripMenuItem});
-            this.更换皮肤ToolStripMenuItem.Name = "更换皮肤ToolStripMenuItem";
-            this.更换皮肤ToolStripMenuItem.Size = new System.Drawing.Size(41, 20);
-            this.更换皮肤ToolStripMenuItem.Text = "退出";
-            this.更换皮肤ToolStripMenuItem.Click += new System.EventHandler(this.更换皮肤ToolStripMenuItem_Click);
+            this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
+            this.exitToolStripMenuItem.Size = new System.Drawing.Size(41, 20);
+            this.exitToolStripMenuItem.Text = "退出";
+            this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
             // 
             // calmnessToolStripMenuItem
             // 
@@ -699,7 +699,7 @@ namespace gmap_for_winform
         private System.Windows.Forms.RadioButton radioButton10;
         private System.Windows.Forms.RadioButton radioButton16;
         private Sunisoft.IrisSkin.SkinEngine skinEngine1;
-        private System.Windows.Forms.ToolStripMenuItem 更换皮肤ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem calmnessToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem deepCyanToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem diamondBlueToolStripMenuItem;

@@ -630,7 +630,7 @@ namespace gmap_for_winform
 
         }
 
-        private void 更换皮肤ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // The menu item's text reads "退出" (exit), and clicking it closes the application. The
             // skin entries under it are all hidden.

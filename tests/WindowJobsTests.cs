@@ -83,7 +83,7 @@ public class WindowJobsTests
         wfGMap form = new wfGMap();
         CloseReason reason = CloseReason.None;
         form.FormClosing += (sender, e) => reason = e.CloseReason;
-        form.Shown += (sender, e) => Window.Get<ToolStripMenuItem>(form, "更换皮肤ToolStripMenuItem").PerformClick();
+        form.Shown += (sender, e) => Window.Get<ToolStripMenuItem>(form, "exitToolStripMenuItem").PerformClick();
         using (Timer timeout = new Timer { Interval = 10000, Enabled = true })
         {
             timeout.Tick += (sender, e) => form.Close(); // only when the exit did not end it
