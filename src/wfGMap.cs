@@ -79,11 +79,8 @@ namespace gmap_for_winform
             try
             {
                 IniFileOprate ff = new IniFileOprate(iniPath);
-                String title;
-                title = ff.ReadString("ScreenInfo", "Weight", null);
-                screenWidth = title;
-                title = ff.ReadString("ScreenInfo", "Height", null);
-                screenHeight = title;
+                screenWidth = ff.ReadString("ScreenInfo", "Weight", null);
+                screenHeight = ff.ReadString("ScreenInfo", "Height", null);
             }
             catch (System.Exception ee)
             {
@@ -99,9 +96,9 @@ namespace gmap_for_winform
             {
                 screenObj.ChangeRes(screenWidth, screenHeight);
             }
-            string file = Application.StartupPath.ToString() + "\\google_map.html";
+            string file = Application.StartupPath + "\\google_map.html";
 
-            string baidu_map_file = Application.StartupPath.ToString() + "\\baidu_map.html";
+            string baidu_map_file = Application.StartupPath + "\\baidu_map.html";
 
             // Only the Google page is loaded at startup. The Baidu page is loaded when its tab is
             // clicked.
@@ -645,7 +642,7 @@ namespace gmap_for_winform
             {
                 useBaiduMap = true;//切换只百度地图，地图查询获得
                 //baidu
-                string path = Application.StartupPath.ToString() + "\\baidu_map.html";
+                string path = Application.StartupPath + "\\baidu_map.html";
                 baiduWebBrowser.Navigate(path);
             }
             else
@@ -667,7 +664,7 @@ namespace gmap_for_winform
             {
                 useBaiduMap = true;//切换只百度地图，地图查询获得
                 //baidu
-                string path = Application.StartupPath.ToString() + "\\baiduSearchInfo.html";
+                string path = Application.StartupPath + "\\baiduSearchInfo.html";
                 // This replaces the Baidu map page with baiduSearchInfo.html. The movemarker and
                 // flyto calls then run against that page until baidu_map.html is loaded again.
                 baiduWebBrowser.Navigate(path);
@@ -676,7 +673,7 @@ namespace gmap_for_winform
 
         private void mouseDistanceBtn_Click(object sender, EventArgs e)
         {
-            string path = Application.StartupPath.ToString() + "\\baidu_map.html";
+            string path = Application.StartupPath + "\\baidu_map.html";
             // This reloads baidu_map.html in the Baidu browser without changing useBaiduMap.
             baiduWebBrowser.Navigate(path);
         }
