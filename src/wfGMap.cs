@@ -450,16 +450,8 @@ namespace gmap_for_winform
             if (isSuccess)
             {
                 // Both maps take the latitude first, as the GSM lookup passes it.
-                if (!useBaiduMap)
-                {
-                    lat = cdma.lat;
-                    lng = cdma.lon;
-                }
-                else
-                {
-                    lat = cdma.lat;
-                    lng = cdma.lon;
-                }
+                lat = cdma.lat;
+                lng = cdma.lon;
 
 
                 arg[0] = lat;//纬度
