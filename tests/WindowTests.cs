@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using gmap_for_winform;
 using Xunit;
 
-public class WindowJobsTests
+public class WindowTests
 {
     [Fact]
     public void FirstStartWritesEmptyResolutionKeysAndFillsTheSamples()
